@@ -1,0 +1,5 @@
+namespace WpfApplication15 {
+    
+    public partial class App : System.Windows.Application {
+    }
+}
