@@ -1,8 +1,4 @@
 namespace WpfApplication15 {
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     
     public partial class MainWindow : System.Windows.Window {
         
